@@ -10,12 +10,12 @@ namespace Praktika13_Midarix
     public partial class MainWindow : Window
     {
         /// <summary>
-        /// Created by the StartupUri in App.xaml; MainFrame starts empty because nothing navigates
-        /// it.
+        /// Created by the StartupUri in App.xaml; MainFrame opens on the auth page.
         /// </summary>
         public MainWindow()
         {
             InitializeComponent();
+            MainFrame.Navigate(new AuthPage());
         }
     }
 }
